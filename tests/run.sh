@@ -1,4 +1,4 @@
-# The job: open a workbook at a sheet, Excel maximized.
+# Opens a workbook at a sheet, with Excel maximized.
 cd "$(dirname "$0")/.." && dotnet build -o bin/test || exit 1
 dll=$PWD/bin/test/ExcelOpenizer.dll
 cd "$(mktemp -d)" && touch Book.xlsx
